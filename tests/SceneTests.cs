@@ -10,7 +10,7 @@ public class SceneTests
     [DataRow("enter Wall\nenter Teleporter", "^z=0 .*\nz=50 ")]
     [DataRow("\nclick Opciones\nclick Salir", "menu=True options=False.*\n.* menu=False options=True.*\nSalir\n")]
     [DataRow("click Good", "quality=Good")]
-    public void RunsJob(string input, string pattern)
+    public void RunsScene(string input, string pattern)
     {
         var output = new StringWriter();
         Console.SetIn(new StringReader(input));
